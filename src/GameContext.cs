@@ -5,15 +5,13 @@ public class GameContext : MonoBehaviour {
 	public PlayShare[] prefabs;
 	// Use this for initialization
 	void Awake () {
-		// This runs before the duplicate check, so saved preferences are wiped on every load, even
-		// by a copy that then destroys itself.
-		PreviewLabs.PlayerPrefs.DeleteAll();
 		Screen.sleepTimeout = SleepTimeout.NeverSleep;
         // Only the first instance stays as the shared context.
         if(gameContext){
 			Destroy(gameObject);
 			return;
 		}
+		PreviewLabs.PlayerPrefs.DeleteAll();
         
 		gameContext = this;
 		GameManager.SetPackage("com.road.racing.traffic.vas");

@@ -1,0 +1,5 @@
+namespace org.zhinang.share {
+	public interface GameInterface {
+		void SetInterface(GameInterface game);
+	}
+}

@@ -1,0 +1,8 @@
+namespace org.zhinang.share {
+	public class GameManager {
+		public static string package;
+		public static void SetPackage(string package) {
+			GameManager.package = package;
+		}
+	}
+}

@@ -1,0 +1,6 @@
+public class GameMgr {
+	public static GameMgr Instance;
+	public GameMgr() {
+		Instance = this;
+	}
+}

@@ -1,0 +1,5 @@
+using UnityEngine;
+namespace org.zhinang.share {
+	public class PlayShare : MonoBehaviour {
+	}
+}
